@@ -480,5 +480,22 @@ namespace Branonor.SpiraTest.AddOns.DesktopDataSync.UserInterface.SpiraSoapServi
         public void TestRun_CreateFromTestCasesAsync(RemoteCredentials credentials, int projectId, int[] testCaseIds, System.Nullable<int> incidentId) {
             this.TestRun_CreateFromTestCasesAsync(credentials, projectId, testCaseIds, incidentId, null);
         }
+        
+        public void TestRun_CreateFromTestCasesAsync(RemoteCredentials credentials, int projectId, int[] testCaseIds, System.Nullable<int> incidentId, object userState) {
+            if ((this.onBeginTestRun_CreateFromTestCasesDelegate == null)) {
+                this.onBeginTestRun_CreateFromTestCasesDelegate = new System.ServiceModel.ClientBase<ISoapService>.BeginOperationDelegate(this.OnBeginTestRun_CreateFromTestCases);
+            }
+            if ((this.onEndTestRun_CreateFromTestCasesDelegate == null)) {
+                this.onEndTestRun_CreateFromTestCasesDelegate = new System.ServiceModel.ClientBase<ISoapService>.EndOperationDelegate(this.OnEndTestRun_CreateFromTestCases);
+            }
+            if ((this.onTestRun_CreateFromTestCasesCompletedDelegate == null)) {
+                this.onTestRun_CreateFromTestCasesCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnTestRun_CreateFromTestCasesCompleted);
+            }
+            base.InvokeAsync(this.onBeginTestRun_CreateFromTestCasesDelegate, new object[] {
+                        credentials,
+                        projectId,
+                        testCaseIds,
+                        incidentId}, this.onEndTestRun_CreateFromTestCasesDelegate, this.onTestRun_CreateFromTestCasesCompletedDelegate, userState);
+        }
     }
 }

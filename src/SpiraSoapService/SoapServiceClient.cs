@@ -5,6 +5,196 @@ namespace Branonor.SpiraTest.AddOns.DesktopDataSync.UserInterface.SpiraSoapServi
     
     public partial class SoapServiceClient : System.ServiceModel.ClientBase<ISoapService>, ISoapService {
 
+        private BeginOperationDelegate onBeginCapability_MoveDelegate;
+        
+        private EndOperationDelegate onEndCapability_MoveDelegate;
+        
+        private System.Threading.SendOrPostCallback onCapability_MoveCompletedDelegate;
+        
+        private BeginOperationDelegate onBeginCapability_RetrieveChildrenDelegate;
+        
+        private EndOperationDelegate onEndCapability_RetrieveChildrenDelegate;
+        
+        private System.Threading.SendOrPostCallback onCapability_RetrieveChildrenCompletedDelegate;
+        
+        private BeginOperationDelegate onBeginCapability_RetrieveRequirementAssociationsDelegate;
+        
+        private EndOperationDelegate onEndCapability_RetrieveRequirementAssociationsDelegate;
+        
+        private System.Threading.SendOrPostCallback onCapability_RetrieveRequirementAssociationsCompletedDelegate;
+        
+        private BeginOperationDelegate onBeginCapability_RetrieveFilteredRequirementAssociationsDelegate;
+        
+        private EndOperationDelegate onEndCapability_RetrieveFilteredRequirementAssociationsDelegate;
+        
+        private System.Threading.SendOrPostCallback onCapability_RetrieveFilteredRequirementAssociationsCompletedDelegate;
+        
+        private BeginOperationDelegate onBeginCapability_AddRequirementAssociationDelegate;
+        
+        private EndOperationDelegate onEndCapability_AddRequirementAssociationDelegate;
+        
+        private System.Threading.SendOrPostCallback onCapability_AddRequirementAssociationCompletedDelegate;
+        
+        private BeginOperationDelegate onBeginCapability_RemoveRequirementAssociationDelegate;
+        
+        private EndOperationDelegate onEndCapability_RemoveRequirementAssociationDelegate;
+        
+        private System.Threading.SendOrPostCallback onCapability_RemoveRequirementAssociationCompletedDelegate;
+        
+        private BeginOperationDelegate onBeginTimesheet_CreateDelegate;
+        
+        private EndOperationDelegate onEndTimesheet_CreateDelegate;
+        
+        private System.Threading.SendOrPostCallback onTimesheet_CreateCompletedDelegate;
+        
+        private BeginOperationDelegate onBeginTimesheet_RetrieveDelegate;
+        
+        private EndOperationDelegate onEndTimesheet_RetrieveDelegate;
+        
+        private System.Threading.SendOrPostCallback onTimesheet_RetrieveCompletedDelegate;
+        
+        private BeginOperationDelegate onBeginTimesheet_RetrieveByIdDelegate;
+        
+        private EndOperationDelegate onEndTimesheet_RetrieveByIdDelegate;
+        
+        private System.Threading.SendOrPostCallback onTimesheet_RetrieveByIdCompletedDelegate;
+        
+        private BeginOperationDelegate onBeginTimesheet_RetrieveForOwnerDelegate;
+        
+        private EndOperationDelegate onEndTimesheet_RetrieveForOwnerDelegate;
+        
+        private System.Threading.SendOrPostCallback onTimesheet_RetrieveForOwnerCompletedDelegate;
+        
+        private BeginOperationDelegate onBeginTimesheet_UpdateDelegate;
+        
+        private EndOperationDelegate onEndTimesheet_UpdateDelegate;
+        
+        private System.Threading.SendOrPostCallback onTimesheet_UpdateCompletedDelegate;
+        
+        private BeginOperationDelegate onBeginTimesheet_DeleteDelegate;
+        
+        private EndOperationDelegate onEndTimesheet_DeleteDelegate;
+        
+        private System.Threading.SendOrPostCallback onTimesheet_DeleteCompletedDelegate;
+        
+        private BeginOperationDelegate onBeginTimesheetEntry_CreateDelegate;
+        
+        private EndOperationDelegate onEndTimesheetEntry_CreateDelegate;
+        
+        private System.Threading.SendOrPostCallback onTimesheetEntry_CreateCompletedDelegate;
+        
+        private BeginOperationDelegate onBeginTimesheetEntry_RetrieveDelegate;
+        
+        private EndOperationDelegate onEndTimesheetEntry_RetrieveDelegate;
+        
+        private System.Threading.SendOrPostCallback onTimesheetEntry_RetrieveCompletedDelegate;
+        
+        private BeginOperationDelegate onBeginTimesheetEntry_RetrieveByTimesheetDelegate;
+        
+        private EndOperationDelegate onEndTimesheetEntry_RetrieveByTimesheetDelegate;
+        
+        private System.Threading.SendOrPostCallback onTimesheetEntry_RetrieveByTimesheetCompletedDelegate;
+        
+        private BeginOperationDelegate onBeginTimesheetEntry_UpdateDelegate;
+        
+        private EndOperationDelegate onEndTimesheetEntry_UpdateDelegate;
+        
+        private System.Threading.SendOrPostCallback onTimesheetEntry_UpdateCompletedDelegate;
+        
+        private BeginOperationDelegate onBeginTimesheetEntry_DeleteDelegate;
+        
+        private EndOperationDelegate onEndTimesheetEntry_DeleteDelegate;
+        
+        private System.Threading.SendOrPostCallback onTimesheetEntry_DeleteCompletedDelegate;
+        
+        private BeginOperationDelegate onBeginTimesheetStatus_RetrieveDelegate;
+        
+        private EndOperationDelegate onEndTimesheetStatus_RetrieveDelegate;
+        
+        private System.Threading.SendOrPostCallback onTimesheetStatus_RetrieveCompletedDelegate;
+        
+        private BeginOperationDelegate onBeginTestRun_CreateFromTestCasesDelegate;
+        
+        private EndOperationDelegate onEndTestRun_CreateFromTestCasesDelegate;
+        
+        private System.Threading.SendOrPostCallback onTestRun_CreateFromTestCasesCompletedDelegate;
+        
+        public SoapServiceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(binding, remoteAddress) {
+        }
+        
+        public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> Capability_MoveCompleted;
+        
+        public event System.EventHandler<Capability_RetrieveChildrenCompletedEventArgs> Capability_RetrieveChildrenCompleted;
+        
+        public event System.EventHandler<Capability_RetrieveRequirementAssociationsCompletedEventArgs> Capability_RetrieveRequirementAssociationsCompleted;
+        
+        public event System.EventHandler<Capability_RetrieveFilteredRequirementAssociationsCompletedEventArgs> Capability_RetrieveFilteredRequirementAssociationsCompleted;
+        
+        public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> Capability_AddRequirementAssociationCompleted;
+        
+        public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> Capability_RemoveRequirementAssociationCompleted;
+        
+        public event System.EventHandler<Timesheet_CreateCompletedEventArgs> Timesheet_CreateCompleted;
+        
+        public event System.EventHandler<Timesheet_RetrieveCompletedEventArgs> Timesheet_RetrieveCompleted;
+        
+        public event System.EventHandler<Timesheet_RetrieveByIdCompletedEventArgs> Timesheet_RetrieveByIdCompleted;
+        
+        public event System.EventHandler<Timesheet_RetrieveForOwnerCompletedEventArgs> Timesheet_RetrieveForOwnerCompleted;
+        
+        public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> Timesheet_UpdateCompleted;
+        
+        public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> Timesheet_DeleteCompleted;
+        
+        public event System.EventHandler<TimesheetEntry_CreateCompletedEventArgs> TimesheetEntry_CreateCompleted;
+        
+        public event System.EventHandler<TimesheetEntry_RetrieveCompletedEventArgs> TimesheetEntry_RetrieveCompleted;
+        
+        public event System.EventHandler<TimesheetEntry_RetrieveByTimesheetCompletedEventArgs> TimesheetEntry_RetrieveByTimesheetCompleted;
+        
+        public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> TimesheetEntry_UpdateCompleted;
+        
+        public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> TimesheetEntry_DeleteCompleted;
+        
+        public event System.EventHandler<TimesheetStatus_RetrieveCompletedEventArgs> TimesheetStatus_RetrieveCompleted;
+        
+        public event System.EventHandler<TestRun_CreateFromTestCasesCompletedEventArgs> TestRun_CreateFromTestCasesCompleted;
+        
+        public void Capability_Move(RemoteCredentials credentials, int programId, int capabilityId, int destCapabilityId) {
+            base.Channel.Capability_Move(credentials, programId, capabilityId, destCapabilityId);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult BeginCapability_Move(RemoteCredentials credentials, int programId, int capabilityId, int destCapabilityId, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginCapability_Move(credentials, programId, capabilityId, destCapabilityId, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public void EndCapability_Move(System.IAsyncResult result) {
+            base.Channel.EndCapability_Move(result);
+        }
+        
+        private System.IAsyncResult OnBeginCapability_Move(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            RemoteCredentials credentials = ((RemoteCredentials)(inValues[0]));
+            int programId = ((int)(inValues[1]));
+            int capabilityId = ((int)(inValues[2]));
+            int destCapabilityId = ((int)(inValues[3]));
+            return this.BeginCapability_Move(credentials, programId, capabilityId, destCapabilityId, callback, asyncState);
+        }
+        
+        private object[] OnEndCapability_Move(System.IAsyncResult result) {
+            this.EndCapability_Move(result);
+            return null;
+        }
+        
+        private void OnCapability_MoveCompleted(object state) {
+            if ((this.Capability_MoveCompleted != null)) {
+                InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
+                this.Capability_MoveCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
         /// <summary>
         /// Overload without userState passes null, so no caller token comes back in the completed
         /// event and concurrent moves on this client cannot be told apart by UserState.
