@@ -25,6 +25,13 @@ var filter = new RemoteFilter { PropertyName = "DestArtifactName", StringValue =
 foreach (RemoteAssociation association in client.Capability_RetrieveFilteredRequirementAssociations(credentials, programId, 3, 10, 1, new[] { filter }))
     Console.WriteLine($"Capability {association.SourceArtifactId} is linked to requirement {association.DestArtifactId} '{association.DestArtifactName}'");
 client.Capability_RemoveRequirementAssociation(credentials, programId, 3, 4);
+
+RemoteTimesheet timesheet = client.Timesheet_Create(credentials, new RemoteTimesheet { TimesheetStatusId = 1 }, DateTime.Today);
+RemoteTimesheetEntry entry = client.TimesheetEntry_Create(credentials, new RemoteTimesheetEntry { TimesheetId = timesheet.TimesheetId, Hours = 1.5m, Description = "Reviewed the capability tree" });
+Console.WriteLine($"Created timesheet {timesheet.TimesheetId} with entry {entry.TimesheetEntryId}: {entry.Hours} h, {entry.Description}");
+Console.WriteLine("Timesheets of " + credentials.UserName + ":");
+foreach (RemoteTimesheet own in client.Timesheet_RetrieveForOwner(credentials))
+    Console.WriteLine($"  {own.TimesheetId} on {own.TimesheetDate:yyyy-MM-dd}, status {own.TimesheetStatusId}, {client.TimesheetEntry_RetrieveByTimesheet(credentials, own.TimesheetId).Sum(e => e.Hours)} h");
 client.Close();
 
 static void Print(string title, RemoteCapability[] capabilities)

@@ -13,6 +13,19 @@ public interface IStandInSoapService
     [OperationContract] RemoteAssociation[] Capability_RetrieveFilteredRequirementAssociations(RemoteCredentials credentials, int programId, int capabilityId, int pageSize, int currentPage, List<RemoteFilter> remoteFilters);
     [OperationContract] void Capability_AddRequirementAssociation(RemoteCredentials credentials, int programId, int capabilityId, int requirementId);
     [OperationContract] void Capability_RemoveRequirementAssociation(RemoteCredentials credentials, int programId, int capabilityId, int requirementId);
+    [OperationContract] RemoteTimesheet Timesheet_Create(RemoteCredentials credentials, RemoteTimesheet remoteTimesheet, DateTime timesheetDate);
+    [OperationContract] RemoteTimesheet[] Timesheet_Retrieve(RemoteCredentials credentials, List<RemoteFilter> remoteFilters, RemoteSort remoteSort, int startingRow, int numberOfRows);
+    [OperationContract] RemoteTimesheet Timesheet_RetrieveById(RemoteCredentials credentials, int timesheetId);
+    [OperationContract] RemoteTimesheet[] Timesheet_RetrieveForOwner(RemoteCredentials credentials);
+    [OperationContract] void Timesheet_Update(RemoteCredentials credentials, RemoteTimesheet remoteTimesheet);
+    [OperationContract] void Timesheet_Delete(RemoteCredentials credentials, int timesheetId);
+    [OperationContract] RemoteTimesheetEntry TimesheetEntry_Create(RemoteCredentials credentials, RemoteTimesheetEntry remoteTimesheetEntry);
+    [OperationContract] RemoteTimesheetEntry[] TimesheetEntry_Retrieve(RemoteCredentials credentials, List<RemoteFilter> remoteFilters, RemoteSort remoteSort, int startingRow, int numberOfRows);
+    [OperationContract] RemoteTimesheetEntry[] TimesheetEntry_RetrieveByTimesheet(RemoteCredentials credentials, int timesheet_id);
+    [OperationContract] void TimesheetEntry_Update(RemoteCredentials credentials, RemoteTimesheetEntry remoteTimesheetEntry);
+    [OperationContract] void TimesheetEntry_Delete(RemoteCredentials credentials, string timesheetEntryId);
+    [OperationContract] RemoteTimesheetStatus[] TimesheetStatus_Retrieve(RemoteCredentials credentials, bool activeOnly);
+    [OperationContract] RemoteManualTestRun[] TestRun_CreateFromTestCases(RemoteCredentials credentials, int projectId, List<int> testCaseIds, int? incidentId);
 }
 
 public class SoapService : IStandInSoapService
@@ -62,6 +75,98 @@ public class SoapService : IStandInSoapService
             ?? throw new FaultException($"Capability {capabilityId} is not linked to requirement {requirementId}"));
     }
 
+    public RemoteTimesheet Timesheet_Create(RemoteCredentials credentials, RemoteTimesheet remoteTimesheet, DateTime timesheetDate)
+    {
+        int userId = UserId(credentials);
+        Find(store.TimesheetStatuses, s => s.TimesheetStatusId == remoteTimesheet.TimesheetStatusId, "timesheet status", remoteTimesheet.TimesheetStatusId);
+        var timesheet = new RemoteTimesheet { TimesheetId = store.NewId(), UserId = userId, TimesheetDate = timesheetDate, TimesheetStatusId = remoteTimesheet.TimesheetStatusId };
+        store.Timesheets.Add(timesheet);
+        return timesheet;
+    }
+
+    public RemoteTimesheet[] Timesheet_Retrieve(RemoteCredentials credentials, List<RemoteFilter> remoteFilters, RemoteSort remoteSort, int startingRow, int numberOfRows)
+    {
+        UserId(credentials);
+        return Query(store.Timesheets, remoteFilters, remoteSort, startingRow - 1, numberOfRows);
+    }
+
+    public RemoteTimesheet Timesheet_RetrieveById(RemoteCredentials credentials, int timesheetId)
+    {
+        UserId(credentials);
+        return Find(store.Timesheets, t => t.TimesheetId == timesheetId, "timesheet", timesheetId);
+    }
+
+    public RemoteTimesheet[] Timesheet_RetrieveForOwner(RemoteCredentials credentials)
+    {
+        int userId = UserId(credentials);
+        return store.Timesheets.Where(t => t.UserId == userId).ToArray();
+    }
+
+    public void Timesheet_Update(RemoteCredentials credentials, RemoteTimesheet remoteTimesheet)
+    {
+        RemoteTimesheet timesheet = Timesheet_RetrieveById(credentials, remoteTimesheet.TimesheetId);
+        timesheet.TimesheetDate = remoteTimesheet.TimesheetDate;
+        timesheet.TimesheetStatusId = remoteTimesheet.TimesheetStatusId;
+    }
+
+    public void Timesheet_Delete(RemoteCredentials credentials, int timesheetId)
+    {
+        store.Timesheets.Remove(Timesheet_RetrieveById(credentials, timesheetId));
+        store.TimesheetEntries.RemoveAll(e => e.TimesheetId == timesheetId);
+    }
+
+    public RemoteTimesheetEntry TimesheetEntry_Create(RemoteCredentials credentials, RemoteTimesheetEntry remoteTimesheetEntry)
+    {
+        Timesheet_RetrieveById(credentials, remoteTimesheetEntry.TimesheetId);
+        var entry = new RemoteTimesheetEntry { TimesheetEntryId = store.NewId(), TimesheetId = remoteTimesheetEntry.TimesheetId, Hours = remoteTimesheetEntry.Hours, Description = remoteTimesheetEntry.Description };
+        store.TimesheetEntries.Add(entry);
+        return entry;
+    }
+
+    public RemoteTimesheetEntry[] TimesheetEntry_Retrieve(RemoteCredentials credentials, List<RemoteFilter> remoteFilters, RemoteSort remoteSort, int startingRow, int numberOfRows)
+    {
+        UserId(credentials);
+        return Query(store.TimesheetEntries, remoteFilters, remoteSort, startingRow - 1, numberOfRows);
+    }
+
+    public RemoteTimesheetEntry[] TimesheetEntry_RetrieveByTimesheet(RemoteCredentials credentials, int timesheet_id)
+    {
+        UserId(credentials);
+        return store.TimesheetEntries.Where(e => e.TimesheetId == timesheet_id).ToArray();
+    }
+
+    public void TimesheetEntry_Update(RemoteCredentials credentials, RemoteTimesheetEntry remoteTimesheetEntry)
+    {
+        RemoteTimesheetEntry entry = TimesheetEntry(credentials, remoteTimesheetEntry.TimesheetEntryId);
+        entry.Hours = remoteTimesheetEntry.Hours;
+        entry.Description = remoteTimesheetEntry.Description;
+    }
+
+    public void TimesheetEntry_Delete(RemoteCredentials credentials, string timesheetEntryId)
+    {
+        if (!int.TryParse(timesheetEntryId, out int id))
+            throw new FaultException($"Timesheet entry id '{timesheetEntryId}' is not a number");
+        store.TimesheetEntries.Remove(TimesheetEntry(credentials, id));
+    }
+
+    public RemoteTimesheetStatus[] TimesheetStatus_Retrieve(RemoteCredentials credentials, bool activeOnly)
+    {
+        UserId(credentials);
+        return store.TimesheetStatuses.Where(s => s.Active || !activeOnly).ToArray();
+    }
+
+    public RemoteManualTestRun[] TestRun_CreateFromTestCases(RemoteCredentials credentials, int projectId, List<int> testCaseIds, int? incidentId)
+    {
+        UserId(credentials);
+        if (!store.Projects.Contains(projectId))
+            throw new FaultException($"Unknown project id {projectId}");
+        foreach (int testCaseId in testCaseIds.Where(id => !store.TestCases.ContainsKey(id)))
+            throw new FaultException($"Unknown test case id {testCaseId}");
+        RemoteManualTestRun[] runs = testCaseIds.Select(id => new RemoteManualTestRun { TestRunId = store.NewId(), ProjectId = projectId, TestCaseId = id, Name = store.TestCases[id], IncidentId = incidentId }).ToArray();
+        store.TestRuns.AddRange(runs);
+        return runs;
+    }
+
     // The calling user's id, or a fault that says whether the user name or the password is wrong.
     private int UserId(RemoteCredentials credentials)
     {
@@ -79,6 +184,12 @@ public class SoapService : IStandInSoapService
         if (!store.Programs.Contains(programId))
             throw new FaultException($"Unknown program id {programId}");
         return Find(store.Capabilities, c => c.CapabilityId == capabilityId && c.ProgramId == programId, "capability", capabilityId);
+    }
+
+    private RemoteTimesheetEntry TimesheetEntry(RemoteCredentials credentials, int timesheetEntryId)
+    {
+        UserId(credentials);
+        return Find(store.TimesheetEntries, e => e.TimesheetEntryId == timesheetEntryId, "timesheet entry", timesheetEntryId);
     }
 
     private RemoteAssociation Association(RemoteCredentials credentials, int programId, int capabilityId, int requirementId)

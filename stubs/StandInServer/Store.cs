@@ -27,4 +27,30 @@ public class Store
     };
 
     public readonly List<RemoteAssociation> Associations = new();
+
+    public readonly HashSet<int> Projects = new() { 1 };
+
+    // The test cases of project 1.
+    public readonly Dictionary<int, string> TestCases = new()
+    {
+        [1] = "Log in with a valid password", [2] = "Pay a bill", [3] = "Transfer between accounts",
+    };
+
+    public readonly List<RemoteTimesheetStatus> TimesheetStatuses = new()
+    {
+        new RemoteTimesheetStatus { TimesheetStatusId = 1, Name = "Draft", Active = true },
+        new RemoteTimesheetStatus { TimesheetStatusId = 2, Name = "Submitted", Active = true },
+        new RemoteTimesheetStatus { TimesheetStatusId = 3, Name = "Retired", Active = false },
+    };
+
+    public readonly List<RemoteTimesheet> Timesheets = new();
+
+    public readonly List<RemoteTimesheetEntry> TimesheetEntries = new();
+
+    public readonly List<RemoteManualTestRun> TestRuns = new();
+
+    private int lastId;
+
+    // A new id for a timesheet, timesheet entry or test run: never one given before.
+    public int NewId() => ++lastId;
 }
