@@ -1,6 +1,8 @@
 // Calls the service references against a server: dotnet run --project example -- http://127.0.0.1:5080
 using System.ServiceModel;
+using Branonor.SpiraTest.AddOns.DesktopDataSync.UserInterface.SpiraDataSync;
 using Branonor.SpiraTest.AddOns.DesktopDataSync.UserInterface.SpiraSoapService;
+using Branonor.SpiraTest.Web.Services.Proxies.v4_0;
 
 string server = args.Length > 0 ? args[0] : "http://127.0.0.1:5080";
 var client = new SoapServiceClient(new BasicHttpBinding(), new EndpointAddress(server + "/SoapService.svc"));
@@ -34,9 +36,27 @@ foreach (RemoteTimesheet own in client.Timesheet_RetrieveForOwner(credentials))
     Console.WriteLine($"  {own.TimesheetId} on {own.TimesheetDate:yyyy-MM-dd}, status {own.TimesheetStatusId}, {client.TimesheetEntry_RetrieveByTimesheet(credentials, own.TimesheetId).Sum(e => e.Hours)} h");
 client.Close();
 
+var factory = new ChannelFactory<IDataSync>(new BasicHttpBinding(), new EndpointAddress(server + "/DataSync.svc"));
+IDataSync dataSync = factory.CreateChannel();
+Console.WriteLine($"Authenticated: {dataSync.Connection_Authenticate2(credentials.UserName, credentials.Password, "Example")}, connected to project 1: {dataSync.Connection_ConnectToProject(1)}");
+Console.WriteLine("Product: " + dataSync.System_GetProductName());
+PrintSystems("Data-sync systems", dataSync.DataSyncSystem_Retrieve());
+dataSync.DataSyncSystem_SaveRunSuccess(1, DateTime.Now);
+PrintSystems("Data-sync systems after a successful run of system 1", dataSync.DataSyncSystem_Retrieve());
+dataSync.DataSyncSystem_WriteEvent("Example run finished", "one timesheet created", 4);
+dataSync.Connection_Disconnect();
+factory.Close();
+
 static void Print(string title, RemoteCapability[] capabilities)
 {
     Console.WriteLine(title + ":");
     foreach (RemoteCapability capability in capabilities)
         Console.WriteLine($"  {capability.CapabilityId} {capability.Name} (parent {capability.ParentCapabilityId})");
+}
+
+static void PrintSystems(string title, RemoteDataSyncSystem[] systems)
+{
+    Console.WriteLine(title + ":");
+    foreach (RemoteDataSyncSystem system in systems)
+        Console.WriteLine($"  {system.DataSyncSystemId} {system.Name}: status {system.DataSyncStatusId}, last sync {system.LastSyncDate?.ToString() ?? "never"}");
 }

@@ -13,8 +13,11 @@ public static class StandIn
         builder.Services.AddSoapCore();
         builder.Services.AddSingleton<Store>();
         builder.Services.AddSingleton<IStandInSoapService, SoapService>();
+        builder.Services.AddSingleton<IStandInDataSync, DataSyncService>();
+        builder.Services.AddHttpContextAccessor();
         var app = builder.Build();
         ((IApplicationBuilder)app).UseSoapEndpoint<IStandInSoapService>("/SoapService.svc", new SoapEncoderOptions(), SoapSerializer.DataContractSerializer);
+        ((IApplicationBuilder)app).UseSoapEndpoint<IStandInDataSync>("/DataSync.svc", new SoapEncoderOptions(), SoapSerializer.DataContractSerializer);
         return app;
     }
 }

@@ -1,5 +1,6 @@
 // Stand-in for the server the service references were made for: its in-memory store, seeded at start.
 using Branonor.SpiraTest.AddOns.DesktopDataSync.UserInterface.SpiraSoapService;
+using Branonor.SpiraTest.Web.Services.Proxies.v4_0;
 
 public class Store
 {
@@ -48,6 +49,15 @@ public class Store
     public readonly List<RemoteTimesheetEntry> TimesheetEntries = new();
 
     public readonly List<RemoteManualTestRun> TestRuns = new();
+
+    public readonly List<RemoteDataSyncSystem> DataSyncSystems = new()
+    {
+        new RemoteDataSyncSystem { DataSyncSystemId = 1, Name = "Issue tracker", DataSyncStatusId = DataSyncService.NotRun },
+        new RemoteDataSyncSystem { DataSyncSystemId = 2, Name = "Requirements tool", DataSyncStatusId = DataSyncService.NotRun },
+    };
+
+    // The events written through DataSyncSystem_WriteEvent, oldest first.
+    public readonly List<string> EventLog = new();
 
     private int lastId;
 
