@@ -62,8 +62,8 @@ public class CapabilityTests : StandInTests
         for (int requirementId = 1; requirementId <= 4; requirementId++)
             Client.Capability_AddRequirementAssociation(Alice, 1, 2, requirementId);
         var e = await Completed<Capability_RetrieveFilteredRequirementAssociationsCompletedEventArgs>(h => Client.Capability_RetrieveFilteredRequirementAssociationsCompleted += h,
-            () => Client.Capability_RetrieveFilteredRequirementAssociationsAsync(Alice, 1, 2, 2, 2, null));
-        Assert.Equal(new[] { 3, 4 }, e.Result.Select(a => a.DestArtifactId));
+            () => Client.Capability_RetrieveFilteredRequirementAssociationsAsync(Alice, 1, 2, 3, 2, null));
+        Assert.Equal(new[] { 4 }, e.Result.Select(a => a.DestArtifactId));
 
         var byName = new RemoteFilter { PropertyName = "DestArtifactName", StringValue = "BAL" };
         var byId = new RemoteFilter { PropertyName = "DestArtifactId", IntValue = 1 };
