@@ -2,7 +2,8 @@
 using System.ServiceModel;
 using Branonor.SpiraTest.AddOns.DesktopDataSync.UserInterface.SpiraSoapService;
 
-// ISoapService's sync methods alone: SoapCore takes no Begin/End pairs. Name and namespace give the same actions.
+// ISoapService's sync methods alone: SoapCore reads each Begin method as an operation of its own on the same action.
+// Name and namespace give the same actions.
 // Array parameters are Lists, which carry the same XML: SoapCore fails on a nil array, not on a nil List.
 [ServiceContract(Name = "ISoapService", Namespace = "http://www.branonor.com/SpiraTest/Services/v4.0/")]
 public interface IStandInSoapService
