@@ -106,6 +106,7 @@ public class SoapService : IStandInSoapService
     public void Timesheet_Update(RemoteCredentials credentials, RemoteTimesheet remoteTimesheet)
     {
         RemoteTimesheet timesheet = Timesheet_RetrieveById(credentials, remoteTimesheet.TimesheetId);
+        Find(store.TimesheetStatuses, s => s.TimesheetStatusId == remoteTimesheet.TimesheetStatusId, "timesheet status", remoteTimesheet.TimesheetStatusId);
         timesheet.TimesheetDate = remoteTimesheet.TimesheetDate;
         timesheet.TimesheetStatusId = remoteTimesheet.TimesheetStatusId;
     }

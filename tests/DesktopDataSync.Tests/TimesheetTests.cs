@@ -72,6 +72,9 @@ public class TimesheetTests : StandInTests
         Assert.Null(e.Error);
         var stored = Client.Timesheet_RetrieveById(Alice, timesheet.TimesheetId);
         Assert.Equal((Monday.AddDays(1), 2), (stored.TimesheetDate, stored.TimesheetStatusId));
+        timesheet.TimesheetStatusId = 9;
+        Assert.Contains("timesheet status id 9", Assert.Throws<FaultException>(() => Client.Timesheet_Update(Alice, timesheet)).Message);
+        Assert.Equal(2, Client.Timesheet_RetrieveById(Alice, timesheet.TimesheetId).TimesheetStatusId);
     }
 
     [Fact]
