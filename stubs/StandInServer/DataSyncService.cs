@@ -37,14 +37,15 @@ public class DataSyncService : IStandInDataSync
     public bool Connection_Authenticate(string userName, string password)
     {
         int index = store.Users.FindIndex(u => u.UserName == userName && u.Password == password);
-        userId = index < 0 ? null : index + 1;
+        (userId, plugInName) = (index < 0 ? null : index + 1, null);
         return userId != null;
     }
 
     public bool Connection_Authenticate2(string userName, string password, string plugInName)
     {
+        bool authenticated = Connection_Authenticate(userName, password);
         this.plugInName = plugInName;
-        return Connection_Authenticate(userName, password);
+        return authenticated;
     }
 
     public bool Connection_ConnectToProject(int projectId)

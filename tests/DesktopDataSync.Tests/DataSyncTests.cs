@@ -76,6 +76,9 @@ public class DataSyncTests : StandInTests
         string entry = Assert.Single(App.Services.GetRequiredService<Store>().EventLog);
         Assert.Contains("Sync finished (12 items)", entry);
         Assert.Contains("Sync plug-in", entry);
+        DataSync.Connection_Authenticate("bob", "bob-secret");
+        DataSync.DataSyncSystem_WriteEvent("Next", "", 4);
+        Assert.Contains("user 2, plug-in ''", App.Services.GetRequiredService<Store>().EventLog[1]);
     }
 
     [Fact]
